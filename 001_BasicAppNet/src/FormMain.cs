@@ -10,6 +10,7 @@ namespace BasicApp.Net
         /// it.
         /// </summary>
         private static string m_szOutBuf;
+        private System.ComponentModel.IContainer components;
 
         public FormMain()
         {
@@ -41,6 +42,11 @@ namespace BasicApp.Net
             base.Name = "FormMain";
             this.Text = "Basic GUI Application";
             this.Paint += new PaintEventHandler(this.FormMain_Paint);
+        }
+
+        private void FormMain_Paint(object sender, PaintEventArgs e)
+        {
+            e.Graphics.DrawString(m_szOutBuf, this.Font, SystemBrushes.WindowText, base.ClientRectangle);
         }
 
         private static void Main()
