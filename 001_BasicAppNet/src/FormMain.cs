@@ -37,8 +37,8 @@ namespace BasicApp.Net
         {
             this.AutoScaleBaseSize = new Size(7, 15);
             this.BackColor = SystemColors.Window;
-            base.ClientSize = new Size(0x160, 0x66);
-            this.Font = new Font("굴림", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0x81);
+            base.ClientSize = new Size(352, 102);
+            this.Font = new Font("굴림", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 129);
             base.Name = "FormMain";
             this.Text = "Basic GUI Application";
             this.Paint += new PaintEventHandler(this.FormMain_Paint);
